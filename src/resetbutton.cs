@@ -1,0 +1,34 @@
+using UnityEngine;
+
+public class resetbutton : MonoBehaviour {
+	public int sayi;
+	public GameObject[] araba = new GameObject[7];
+	public Vector3[] donus = new Vector3[7];
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		// The last three arguments are raw quaternion components, not Euler angles.
+		Quaternion quaternion = new Quaternion (0f, 193.1906f, 0f , araba[0].transform.rotation.w);
+		// Euler z is always from 0 to 360, so the second test is never true.
+		if(araba[0].transform.localEulerAngles.z >= 170f || araba[0].transform.localEulerAngles.z <= -170f)
+		{
+			sayi = 1;
+		}
+		// Marks the first car as flipped so that a later R press resets its rotation.
+		if (sayi == 1)
+		{
+			if (Input.GetKeyDown(KeyCode.R))
+			{
+				araba[0].transform.rotation = quaternion;
+				print(araba[0].transform.localEulerAngles.x);
+				print(araba[0].transform.localEulerAngles.y);
+				print(araba[0].transform.localEulerAngles.z);
+				sayi = 0;
+			}
+		}
+	}
+}
