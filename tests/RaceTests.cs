@@ -58,7 +58,9 @@ public class RaceTests : Sahne
 		Host.Run(7f);
 		Assert.Equal("00:07", saat.zaman.text);
 		saat.zamanekle();
-		Host.Run(88f);
+		Host.Run(42.8f);
+		Assert.Equal("01:00", saat.zaman.text);
+		Host.Run(45.2f);
 		Assert.Equal("01:45", saat.zaman2.text);
 		Assert.False(saat.altin.activeSelf);
 		Assert.True(saat.gumus.activeSelf);

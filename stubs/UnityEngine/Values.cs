@@ -147,11 +147,12 @@ namespace UnityEngine
 	public static class Mathf
 	{
 		/// <summary>
-		/// Halves go to the even number, as in Unity.
+		/// Halves go to the even number, as in Unity; adding 0 turns a negative zero into the unsigned
+		/// zero that Unity's runtime prints as "0".
 		/// </summary>
 		public static float Round(float f)
 		{
-			return (float)Math.Round(f);
+			return (float)Math.Round(f) + 0f;
 		}
 	}
 
