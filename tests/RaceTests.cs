@@ -64,8 +64,8 @@ public class RaceTests : Sahne
 		Assert.Equal("01:45", saat.zaman2.text);
 		Assert.False(saat.altin.activeSelf);
 		Assert.True(saat.gumus.activeSelf);
-		Host.Run(16f);
-		Assert.Equal("02:01", saat.zaman3.text);
+		Host.Run(14.8f);
+		Assert.Equal("02:00", saat.zaman3.text);
 		Assert.False(saat.gumus.activeSelf);
 		saat.bitti();
 		Assert.Equal(1, PlayerPrefs.GetInt("bittimi"));
