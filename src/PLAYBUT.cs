@@ -223,7 +223,7 @@ public class PLAYBUT : MonoBehaviour {
     /// <summary>
     /// Play transition. It hides the title menu at once and waits 3 seconds in total before
     /// switching from gezgincamera to camera1. It waits 0.5 seconds more before the page-one
-    /// controls appear. sayi stays 0, so a later Escape runs the opening block again.
+    /// controls appear. sayi then becomes 1, so a later Escape toggles the exit panel.
     /// </summary>
     IEnumerator Example2()
     {
@@ -249,6 +249,7 @@ public class PLAYBUT : MonoBehaviour {
         car1button.SetActive(true);
         car2button.SetActive(true);
         helibutton.SetActive(true);
+        sayi = 1;
     }
 
     public void PLaybutton()

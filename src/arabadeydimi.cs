@@ -47,11 +47,12 @@ public class arabadeydimi : MonoBehaviour {
     private void OnTriggerEnter(Collider other)
     {
 
-        if (other.tag == "carpmayeri")
+        if (other.tag == "carpmayeri" && deydi < kupler.Length)
         {
 
 
-            // Every entry into a carpmayeri trigger counts, including re-entering the same one.
+            // Every entry into a carpmayeri trigger counts, including re-entering the same one,
+            // up to the last of kupler.
             deydi = deydi + 1;
          
         }

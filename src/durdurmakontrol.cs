@@ -62,6 +62,9 @@ public class durdurmakontrol : MonoBehaviour
 			// again in the same frame.
 			if (bastimi == 1)
 			{
+				baslatmaandroid.SetActive(false);
+				durdurmaandroid.SetActive(true);
+
 				for (int numara = 0; numara < oyunbaslayinca.Length; numara++)
 				{
 					oyunbaslayinca[numara].SetActive(true);
@@ -179,6 +182,8 @@ public class durdurmakontrol : MonoBehaviour
 				// Pause branch: it shows the pause objects and hides the active car and both mode
 				// groups.
 				Cursor.visible = true;
+				baslatmaandroid.SetActive(true);
+				durdurmaandroid.SetActive(false);
 
 				for (int numara = 0; numara < oyunbaslayinca.Length; numara++)
 				{
@@ -292,8 +297,7 @@ public class durdurmakontrol : MonoBehaviour
 		}
 	}
 	/// <summary>
-	/// Pause button handler. It matches the Escape pause branch but also swaps the two touch
-	/// buttons and leaves the cursor alone.
+	/// Pause button handler. It matches the Escape pause branch but leaves the cursor alone.
 	/// </summary>
 	public void durdurma()
 	{
@@ -410,7 +414,7 @@ public class durdurmakontrol : MonoBehaviour
 		}
 	}
 	/// <summary>
-	/// Resume button handler; it mirrors the Escape resume branch and swaps the touch buttons back.
+	/// Resume button handler; it mirrors the Escape resume branch.
 	/// </summary>
 	public void baslatma()
 	{

@@ -548,10 +548,11 @@ public class haritasecme : MonoBehaviour {
 		bolumsolok2.SetActive (false);
 		selectbuttonmod.SetActive (true);
 		selectbuttonmod2.SetActive (false);
-		// Leaving the mode 2 page clears varsa, so an owned map 2 can be selected again.
+		// Leaving the mode 2 page clears varsa, so an owned map 2 can be selected again when its
+		// page is showing.
 		varsa = 0;
 
-		if (PlayerPrefs.GetInt ("harita2") == 1) {
+		if (PlayerPrefs.GetInt ("harita2") == 1 && harita2.activeSelf) {
 
 			selectbuttonharita2.SetActive (true);
 		}
@@ -574,7 +575,7 @@ public class haritasecme : MonoBehaviour {
 		selectbuttonmod.SetActive (true);
 		selectbuttonmod2.SetActive (false);
 		varsa = 0;
-		if (PlayerPrefs.GetInt ("harita2") == 1) {
+		if (PlayerPrefs.GetInt ("harita2") == 1 && harita2.activeSelf) {
 
 			selectbuttonharita2.SetActive (true);
 		}
@@ -695,6 +696,7 @@ public class haritasecme : MonoBehaviour {
 
 			heli1.SetActive (false);
 			heli2.SetActive (false);
+			helisatinalindi2.SetActive (false);
 			heli3.SetActive (true);
 			heli4.SetActive (false);
 
@@ -799,6 +801,7 @@ public class haritasecme : MonoBehaviour {
 			heli1.SetActive (false);
 			heli2.SetActive (true);
 			heli3.SetActive (false);
+			helisatinalindi3.SetActive (false);
 			heli4.SetActive (false);
 
 			selectbuttonheli1.SetActive (false);

@@ -11,10 +11,10 @@ public class resetbutton : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		// The last three arguments are raw quaternion components, not Euler angles.
-		Quaternion quaternion = new Quaternion (0f, 193.1906f, 0f , araba[0].transform.rotation.w);
-		// Euler z is always from 0 to 360, so the second test is never true.
-		if(araba[0].transform.localEulerAngles.z >= 170f || araba[0].transform.localEulerAngles.z <= -170f)
+		// Level, with a heading of 193.1906 degrees.
+		Quaternion quaternion = Quaternion.Euler (0f, 193.1906f, 0f);
+		// Euler z is from 0 to 360, so a roll past 170 either way is from 170 to 190.
+		if(araba[0].transform.localEulerAngles.z >= 170f && araba[0].transform.localEulerAngles.z <= 190f)
 		{
 			sayi = 1;
 		}

@@ -43,8 +43,10 @@ public class timesayac : MonoBehaviour {
 		void Start () 
 	{
 		StartCoroutine (Example ());
-		// Resets the time scale in case a paused scene left it at 0.
+		// Resets the time scale in case a paused scene left it at 0, and the minutes that an
+		// earlier race left.
 		Time.timeScale = 1;
+		dakika = 0;
 		Debug.Log ("basladı");
 
 		
@@ -113,11 +115,11 @@ public class timesayac : MonoBehaviour {
 			dakika = dakika + 1;
 		}
 
-		// At 1:45 the gold medal is lost, and at 2:00 the silver medal is lost.
-		if (dakika == 1 && times == 45) {
+		// From 1:45 the gold medal is lost, and from 2:00 the silver medal is lost.
+		if (dakika == 1 && times >= 45) {
 			altin.SetActive (false);
 		}
-		if (dakika == 2 && times == 0) {
+		if (dakika >= 2) {
 			gumus.SetActive (false);
 		}
 

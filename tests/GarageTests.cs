@@ -182,6 +182,14 @@ public class GarageTests : Sahne
 		harita.bolumssagokbas2();
 		Assert.True(harita.bolum1.activeSelf && harita.selectbuttonmod.activeSelf);
 		Assert.False(harita.selectbuttonmod2.activeSelf);
+		PlayerPrefs.SetInt("harita2", 1);
+		harita.haritasagokbas2();
+		harita.bolumsagokbas();
+		harita.bolumssagokbas2();
+		Assert.False(harita.selectbuttonharita2.activeSelf);
+		harita.bolumssolbas();
+		harita.bolumssolbas2();
+		Assert.False(harita.selectbuttonharita2.activeSelf);
 	}
 
 	[Fact]

@@ -94,6 +94,10 @@ public class MenuTests : Sahne
 		Assert.False(menu.secmesahnesi.activeSelf);
 		Host.Run(0.2f);
 		Assert.True(menu.secmesahnesi.activeSelf && menu.camera1.activeSelf);
+		menu.solokbasma();
+		Host.Press(KeyCode.Escape);
+		Host.Frame();
+		Assert.False(menu.secmesahnesi.activeSelf || menu.camera1.activeSelf);
 	}
 
 	[Fact]

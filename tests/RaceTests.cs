@@ -40,7 +40,8 @@ public class RaceTests : Sahne
 	[Fact]
 	public void Timer_CountsDownThenTimesAndDropsTheMedals()
 	{
-		timesayac.dakika = 0;
+		// The minutes that an earlier race left.
+		timesayac.dakika = 2;
 		timesayac saat = Host.Add<timesayac>();
 		saat.controller.SetActive(false);
 		Host.Frame();
@@ -69,6 +70,23 @@ public class RaceTests : Sahne
 		Assert.False(saat.gumus.activeSelf);
 		saat.bitti();
 		Assert.Equal(1, PlayerPrefs.GetInt("bittimi"));
+	}
+
+	[Fact]
+	public void Timer_AddedTimeThatJumpsAMedalMarkStillDropsIt()
+	{
+		timesayac saat = Host.Add<timesayac>();
+		Host.Run(104f);
+		saat.zamanekle();
+		Host.Frame();
+		Assert.Equal("01:50", saat.zaman2.text);
+		Assert.False(saat.altin.activeSelf);
+		Assert.True(saat.gumus.activeSelf);
+		Host.Run(5f);
+		saat.zamanekle();
+		Host.Run(0.1f);
+		Assert.Equal("02:05", saat.zaman3.text);
+		Assert.False(saat.gumus.activeSelf);
 	}
 
 	[Fact]
@@ -189,7 +207,7 @@ public class RaceTests : Sahne
 		Host.Press(KeyCode.Escape);
 		Host.Frame();
 		Assert.True(dur.oyundurunca[0].activeSelf && dur.arabalar[0].activeSelf && Cursor.visible);
-		Assert.False(dur.oyunbaslayinca[0].activeSelf || dur.arabalar[1].activeSelf || dur.hangimod2[0].activeSelf || dur.anim.enabled);
+		Assert.False(dur.oyunbaslayinca[0].activeSelf || dur.arabalar[1].activeSelf || dur.hangimod2[0].activeSelf || dur.anim.enabled || dur.durdurmaandroid.activeSelf);
 		dur.baslatma();
 		Assert.True(dur.arabalar[1].activeSelf && dur.hangimod2[0].activeSelf && dur.anim.enabled && dur.durdurmaandroid.activeSelf);
 		Assert.False(dur.hangimod1[0].activeSelf || dur.oyundurunca[0].activeSelf || dur.baslatmaandroid.activeSelf);
@@ -198,8 +216,8 @@ public class RaceTests : Sahne
 		Assert.True(dur.baslatmaandroid.activeSelf);
 		Host.Press(KeyCode.Escape);
 		Host.Frame();
-		Assert.True(dur.arabalar[1].activeSelf && dur.anim.enabled);
-		Assert.False(Cursor.visible);
+		Assert.True(dur.arabalar[1].activeSelf && dur.anim.enabled && dur.durdurmaandroid.activeSelf);
+		Assert.False(Cursor.visible || dur.baslatmaandroid.activeSelf);
 	}
 
 	[Fact]
@@ -321,6 +339,12 @@ public class RaceTests : Sahne
 		Assert.Equal(new Vector3(4f, 2f, 8f), geri.arabalar[6].transform.position);
 		Assert.Equal(90.0, geri.arabalar[6].transform.eulerAngles.y, 2);
 		Assert.Equal(0.0, geri.arabalar[6].transform.eulerAngles.z, 2);
+		geri.kupler[2].transform.position = new Vector3(5f, 2f, 9f);
+		Host.Trigger(geri.gameObject, Carpan("carpmayeri"));
+		Host.Trigger(geri.gameObject, Carpan("carpmayeri"));
+		Host.Press(KeyCode.Backspace);
+		Host.Frame();
+		Assert.Equal(new Vector3(5f, 2f, 9f), geri.arabalar[0].transform.position);
 	}
 
 	[Fact]
@@ -370,13 +394,16 @@ public class RaceTests : Sahne
 	{
 		resetbutton reset = Host.Add<resetbutton>();
 		Transform araba = reset.araba[0].transform;
+		araba.rotation = Quaternion.Euler(0f, 0f, 350f);
+		Host.Frame();
+		Assert.Equal(0, reset.sayi);
 		araba.rotation = Quaternion.Euler(0f, 0f, 175f);
 		Host.Frame();
 		Assert.Equal(1, reset.sayi);
-		float w = araba.rotation.w;
 		Host.Press(KeyCode.R);
 		Host.Frame();
-		Assert.Equal(new Quaternion(0f, 193.1906f, 0f, w), araba.rotation);
+		Assert.Equal(193.19, araba.eulerAngles.y, 2);
+		Assert.Equal(0.0, araba.eulerAngles.z, 2);
 		Assert.Equal(0, reset.sayi);
 	}
 
