@@ -115,8 +115,9 @@ public class timesayac : MonoBehaviour {
 			dakika = dakika + 1;
 		}
 
-		// From 1:45 the gold medal is lost, and from 2:00 the silver medal is lost.
-		if (dakika == 1 && times >= 45) {
+		// From 1:45 the gold medal is lost, and from 2:00 the silver medal is lost. In the frame
+		// where the minute turns, times still holds 60 or more.
+		if (dakika == 1 && times >= 45 && times < 60) {
 			altin.SetActive (false);
 		}
 		if (dakika >= 2) {

@@ -61,6 +61,7 @@ public class RaceTests : Sahne
 		saat.zamanekle();
 		Host.Run(42.8f);
 		Assert.Equal("01:00", saat.zaman.text);
+		Assert.True(saat.altin.activeSelf);
 		Host.Run(45.2f);
 		Assert.Equal("01:45", saat.zaman2.text);
 		Assert.False(saat.altin.activeSelf);
@@ -77,6 +78,7 @@ public class RaceTests : Sahne
 	{
 		timesayac saat = Host.Add<timesayac>();
 		Host.Run(104f);
+		Assert.True(saat.altin.activeSelf);
 		saat.zamanekle();
 		Host.Frame();
 		Assert.Equal("01:50", saat.zaman2.text);
