@@ -11,8 +11,6 @@ public class resetbutton : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		// Level, with a heading of 193.1906 degrees.
-		Quaternion quaternion = Quaternion.Euler (0f, 193.1906f, 0f);
 		// Euler z is from 0 to 360, so a roll past 170 either way is from 170 to 190.
 		if(araba[0].transform.localEulerAngles.z >= 170f && araba[0].transform.localEulerAngles.z <= 190f)
 		{
@@ -23,7 +21,8 @@ public class resetbutton : MonoBehaviour {
 		{
 			if (Input.GetKeyDown(KeyCode.R))
 			{
-				araba[0].transform.rotation = quaternion;
+				// Level, with a heading of 193.1906 degrees.
+				araba[0].transform.rotation = Quaternion.Euler (0f, 193.1906f, 0f);
 				print(araba[0].transform.localEulerAngles.x);
 				print(araba[0].transform.localEulerAngles.y);
 				print(araba[0].transform.localEulerAngles.z);
